@@ -1,0 +1,56 @@
+using System.Net;
+using System.Net.Sockets;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace WebPageCapture.Tests
+{
+    public class mWebControlTests
+    {
+        private readonly mWebControl webControl = new mWebControl();
+
+        [Fact]
+        public void IsHaveProtocol_TellsAddressesWithAndWithoutProtocol()
+        {
+            Assert.True(webControl.IsHaveProtocol("http://127.0.0.1/"));
+            Assert.False(webControl.IsHaveProtocol("127.0.0.1/"));
+        }
+
+        [Fact]
+        public void IsURLEnable_TrueOnlyForAPageThatAnswers()
+        {
+            int port = FreePort();
+            HttpListener listener = new HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Start();
+            Task.Run(() =>
+            {
+                for (int i = 0; i < 2; i++)
+                {
+                    HttpListenerContext context = listener.GetContext();
+                    context.Response.StatusCode = context.Request.Url.AbsolutePath == "/" ? 200 : 404;
+                    context.Response.Close();
+                }
+            });
+            try
+            {
+                Assert.True(webControl.IsURLEnable("http://127.0.0.1:" + port + "/"));
+                Assert.False(webControl.IsURLEnable("http://127.0.0.1:" + port + "/missing"));
+            }
+            finally
+            {
+                listener.Close();
+            }
+            Assert.False(webControl.IsURLEnable("http://127.0.0.1:" + FreePort() + "/"));
+        }
+
+        private static int FreePort()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
+        }
+    }
+}
