@@ -1,3 +1,5 @@
+using System;
+using System.Drawing;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading.Tasks;
@@ -42,6 +44,24 @@ namespace WebPageCapture.Tests
                 listener.Close();
             }
             Assert.False(webControl.IsURLEnable("http://127.0.0.1:" + FreePort() + "/"));
+        }
+
+        [Fact]
+        public void LoadPageContext_GivesUpWhenThePageNeverCompletes()
+        {
+            TcpListener silent = new TcpListener(IPAddress.Loopback, 0);
+            silent.Start();
+            mWebControl.LoadTimeout = 1000;
+            try
+            {
+                Task load = Task.Run(() => webControl.LoadPageContext("http://" + silent.LocalEndpoint + "/", mWebControl.ScreenStyle._1024x768, Color.White));
+                Assert.Equal(0, Task.WaitAny(new[] { load }, 10000));
+                Assert.IsType<TimeoutException>(load.Exception.InnerException);
+            }
+            finally
+            {
+                silent.Stop();
+            }
         }
 
         private static int FreePort()

@@ -68,6 +68,10 @@ namespace WebPageCapture
         /// </summary>
         public static string PageTitle = string.Empty;
         /// <summary>
+        /// 网页加载超时(毫秒)
+        /// </summary>
+        public static int LoadTimeout = 30000;
+        /// <summary>
         /// 是否含有协议名
         /// </summary>
         /// <param name="URL">含有协议名的网址,如'http://www.microsoft.com'</param>
@@ -138,8 +142,14 @@ namespace WebPageCapture
                 e.Cancel = true;
             };
             webBrowser.Navigate(url);
-            while (webBrowser.ReadyState != WebBrowserReadyState.Complete || webBrowser.Document.Body.InnerHtml == null)
+            DateTime deadline = DateTime.Now.AddMilliseconds(LoadTimeout);
+            while (webBrowser.ReadyState != WebBrowserReadyState.Complete || webBrowser.Document == null || webBrowser.Document.Body == null || webBrowser.Document.Body.InnerHtml == null)
             {
+                if (DateTime.Now > deadline)
+                {
+                    webBrowser.Dispose();
+                    throw new TimeoutException("网页加载超时，或该网页无法截图。");
+                }
                 Application.DoEvents();
                 Thread.Sleep(100);
             }

@@ -38,8 +38,19 @@ namespace WebPageCapture
                 return;
             }
             tmrProgress.Start();
-            webControl.LoadPageContext(url, (mWebControl.ScreenStyle)cboScreenStyle.SelectedIndex, btnBackColor.BackColor);
-            tmrProgress.Stop();
+            try
+            {
+                webControl.LoadPageContext(url, (mWebControl.ScreenStyle)cboScreenStyle.SelectedIndex, btnBackColor.BackColor);
+            }
+            catch (TimeoutException ex)
+            {
+                MessageBox.Show(ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            finally
+            {
+                tmrProgress.Stop();
+            }
             this.Text = "网页截图 - " + mWebControl.PageTitle;
             btnSave.Enabled = true;
             new frmPreView(webControl.GetPageCapture()).ShowDialog(this);
