@@ -22,8 +22,8 @@ namespace WebPageCapture
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.btnRotatLeft90 = new System.Windows.Forms.ToolStripButton();
             this.btnRotatRight90 = new System.Windows.Forms.ToolStripButton();
-            this.btnFilpV = new System.Windows.Forms.ToolStripButton();
-            this.btnFilpH = new System.Windows.Forms.ToolStripButton();
+            this.btnFlipV = new System.Windows.Forms.ToolStripButton();
+            this.btnFlipH = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.btnCancel = new System.Windows.Forms.ToolStripButton();
             this.btnSubmit = new System.Windows.Forms.ToolStripButton();
@@ -50,8 +50,8 @@ namespace WebPageCapture
             this.toolStripSeparator2,
             this.btnRotatLeft90,
             this.btnRotatRight90,
-            this.btnFilpH,
-            this.btnFilpV,
+            this.btnFlipH,
+            this.btnFlipV,
             this.toolStripSeparator1,
             this.btnCancel,
             this.btnSubmit});
@@ -92,25 +92,25 @@ namespace WebPageCapture
             this.btnRotatRight90.Text = "逆时针旋转";
             this.btnRotatRight90.Click += new System.EventHandler(this.btnRotatRight90_Click);
             // 
-            // btnFilpV
+            // btnFlipV
             // 
-            this.btnFilpV.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.btnFilpV.Image = global::WebPageCapture.Properties.Resources.FlipVertically_16x16;
-            this.btnFilpV.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.btnFilpV.Name = "btnFilpV";
-            this.btnFilpV.Size = new System.Drawing.Size(23, 22);
-            this.btnFilpV.Text = "垂直翻转";
-            this.btnFilpV.Click += new System.EventHandler(this.btnFilpV_Click);
+            this.btnFlipV.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.btnFlipV.Image = global::WebPageCapture.Properties.Resources.FlipVertically_16x16;
+            this.btnFlipV.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.btnFlipV.Name = "btnFlipV";
+            this.btnFlipV.Size = new System.Drawing.Size(23, 22);
+            this.btnFlipV.Text = "垂直翻转";
+            this.btnFlipV.Click += new System.EventHandler(this.btnFlipV_Click);
             // 
-            // btnFilpH
+            // btnFlipH
             // 
-            this.btnFilpH.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.btnFilpH.Image = global::WebPageCapture.Properties.Resources.FlipHorizontally_16x16;
-            this.btnFilpH.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.btnFilpH.Name = "btnFilpH";
-            this.btnFilpH.Size = new System.Drawing.Size(23, 22);
-            this.btnFilpH.Text = "水平翻转";
-            this.btnFilpH.Click += new System.EventHandler(this.btnFilpH_Click);
+            this.btnFlipH.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.btnFlipH.Image = global::WebPageCapture.Properties.Resources.FlipHorizontally_16x16;
+            this.btnFlipH.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.btnFlipH.Name = "btnFlipH";
+            this.btnFlipH.Size = new System.Drawing.Size(23, 22);
+            this.btnFlipH.Text = "水平翻转";
+            this.btnFlipH.Click += new System.EventHandler(this.btnFlipH_Click);
             // 
             // toolStripSeparator1
             // 
@@ -170,8 +170,8 @@ namespace WebPageCapture
         private System.Windows.Forms.ToolStripButton btnRotatRight90;
         private System.Windows.Forms.ToolStripLabel toolStripLabel1;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
-        private System.Windows.Forms.ToolStripButton btnFilpV;
-        private System.Windows.Forms.ToolStripButton btnFilpH;
+        private System.Windows.Forms.ToolStripButton btnFlipV;
+        private System.Windows.Forms.ToolStripButton btnFlipH;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripButton btnCancel;
         private System.Windows.Forms.ToolStripButton btnSubmit;

@@ -23,8 +23,8 @@ namespace WebPageCapture
             picImg.Image = Global_OldImage.Clone() as Image;
             this.btnRotatLeft90.Click += new EventHandler(ImageChanged);
             this.btnRotatRight90.Click += new EventHandler(ImageChanged);
-            this.btnFilpH.Click += new EventHandler(ImageChanged);
-            this.btnFilpV.Click += new EventHandler(ImageChanged);
+            this.btnFlipH.Click += new EventHandler(ImageChanged);
+            this.btnFlipV.Click += new EventHandler(ImageChanged);
         }
 
         public frmPreView()
@@ -151,13 +151,13 @@ namespace WebPageCapture
            
         }
 
-        private void btnFilpH_Click(object sender, EventArgs e)
+        private void btnFlipH_Click(object sender, EventArgs e)
         {
             picImg.Image.RotateFlip(RotateFlipType.RotateNoneFlipX);
             SetImageCenter();
         }
 
-        private void btnFilpV_Click(object sender, EventArgs e)
+        private void btnFlipV_Click(object sender, EventArgs e)
         {
             picImg.Image.RotateFlip(RotateFlipType.Rotate180FlipX);
             SetImageCenter();
