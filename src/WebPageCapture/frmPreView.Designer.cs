@@ -20,8 +20,8 @@ namespace WebPageCapture
             this.myToolBar = new System.Windows.Forms.ToolStrip();
             this.toolStripLabel1 = new System.Windows.Forms.ToolStripLabel();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
-            this.btnRotatLeft90 = new System.Windows.Forms.ToolStripButton();
             this.btnRotatRight90 = new System.Windows.Forms.ToolStripButton();
+            this.btnRotatLeft90 = new System.Windows.Forms.ToolStripButton();
             this.btnFlipV = new System.Windows.Forms.ToolStripButton();
             this.btnFlipH = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
@@ -48,8 +48,8 @@ namespace WebPageCapture
             this.myToolBar.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripLabel1,
             this.toolStripSeparator2,
-            this.btnRotatLeft90,
             this.btnRotatRight90,
+            this.btnRotatLeft90,
             this.btnFlipH,
             this.btnFlipV,
             this.toolStripSeparator1,
@@ -72,25 +72,25 @@ namespace WebPageCapture
             this.toolStripSeparator2.Name = "toolStripSeparator2";
             this.toolStripSeparator2.Size = new System.Drawing.Size(6, 25);
             // 
-            // btnRotatLeft90
-            // 
-            this.btnRotatLeft90.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.btnRotatLeft90.Image = global::WebPageCapture.Properties.Resources._112_RightArrowShort_Blue_16x16_72;
-            this.btnRotatLeft90.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.btnRotatLeft90.Name = "btnRotatLeft90";
-            this.btnRotatLeft90.Size = new System.Drawing.Size(23, 22);
-            this.btnRotatLeft90.Text = "顺时针旋转";
-            this.btnRotatLeft90.Click += new System.EventHandler(this.btnRotatLeft90_Click);
-            // 
             // btnRotatRight90
             // 
             this.btnRotatRight90.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.btnRotatRight90.Image = global::WebPageCapture.Properties.Resources._112_LeftArrowShort_Blue_16x16_72;
+            this.btnRotatRight90.Image = global::WebPageCapture.Properties.Resources._112_RightArrowShort_Blue_16x16_72;
             this.btnRotatRight90.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnRotatRight90.Name = "btnRotatRight90";
             this.btnRotatRight90.Size = new System.Drawing.Size(23, 22);
-            this.btnRotatRight90.Text = "逆时针旋转";
+            this.btnRotatRight90.Text = "顺时针旋转";
             this.btnRotatRight90.Click += new System.EventHandler(this.btnRotatRight90_Click);
+            // 
+            // btnRotatLeft90
+            // 
+            this.btnRotatLeft90.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.btnRotatLeft90.Image = global::WebPageCapture.Properties.Resources._112_LeftArrowShort_Blue_16x16_72;
+            this.btnRotatLeft90.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.btnRotatLeft90.Name = "btnRotatLeft90";
+            this.btnRotatLeft90.Size = new System.Drawing.Size(23, 22);
+            this.btnRotatLeft90.Text = "逆时针旋转";
+            this.btnRotatLeft90.Click += new System.EventHandler(this.btnRotatLeft90_Click);
             // 
             // btnFlipV
             // 
@@ -166,8 +166,8 @@ namespace WebPageCapture
 
         private System.Windows.Forms.PictureBox picImg;
         private System.Windows.Forms.ToolStrip myToolBar;
-        private System.Windows.Forms.ToolStripButton btnRotatLeft90;
         private System.Windows.Forms.ToolStripButton btnRotatRight90;
+        private System.Windows.Forms.ToolStripButton btnRotatLeft90;
         private System.Windows.Forms.ToolStripLabel toolStripLabel1;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.Windows.Forms.ToolStripButton btnFlipV;

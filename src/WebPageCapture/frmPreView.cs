@@ -21,8 +21,8 @@ namespace WebPageCapture
 
             ///在picture 中复制一个图片信使原始图片未做任何修改，以便撤销
             picImg.Image = Global_OldImage.Clone() as Image;
-            this.btnRotatLeft90.Click += new EventHandler(ImageChanged);
             this.btnRotatRight90.Click += new EventHandler(ImageChanged);
+            this.btnRotatLeft90.Click += new EventHandler(ImageChanged);
             this.btnFlipH.Click += new EventHandler(ImageChanged);
             this.btnFlipV.Click += new EventHandler(ImageChanged);
         }
@@ -90,7 +90,7 @@ namespace WebPageCapture
         /// <summary>   
         /// 顺时针旋转90°事件处理函数   
         /// </summary>   
-        private void btnRotatLeft90_Click(object sender, EventArgs e)
+        private void btnRotatRight90_Click(object sender, EventArgs e)
         {
             picImg.Image.RotateFlip(RotateFlipType.Rotate90FlipNone);
             SetImageCenter();
@@ -99,7 +99,7 @@ namespace WebPageCapture
         /// <summary>   
         /// 逆时针旋转90°事件处理函数   
         /// </summary>   
-        private void btnRotatRight90_Click(object sender, EventArgs e)
+        private void btnRotatLeft90_Click(object sender, EventArgs e)
         {
             picImg.Image.RotateFlip(RotateFlipType.Rotate270FlipNone);
             SetImageCenter();
