@@ -97,7 +97,7 @@ namespace WebPageCapture
                 Myrq.AllowAutoRedirect = false;
                 Myrq.KeepAlive = false;
                 Myrq.UserAgent = @"Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 6.0; SLCC1; .NET CLR 2.0.50727; Media Center PC 5.0; .NET CLR 3.0.04506; InfoPath.2; .NET CLR 3.5.21022; CIBA)";
-                using (HttpWebResponse response = (HttpWebResponse)Myrq.GetResponse()) { ;} 
+                using (Myrq.GetResponse()) { }
                 Myrq.Abort();
                 return true;
             }
