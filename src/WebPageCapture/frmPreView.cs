@@ -19,7 +19,7 @@ namespace WebPageCapture
             this.Height = Screen.PrimaryScreen.WorkingArea.Height / 2;
             Global_OldImage = img;
 
-            ///在picture 中复制一个图片信使原始图片未做任何修改，以便撤销
+            ///在picture 中复制一个图片以使原始图片未做任何修改，以便撤销
             picImg.Image = Global_OldImage.Clone() as Image;
             this.btnRotatRight90.Click += new EventHandler(ImageChanged);
             this.btnRotatLeft90.Click += new EventHandler(ImageChanged);
@@ -75,7 +75,7 @@ namespace WebPageCapture
         }
 
         /// <summary>   
-        /// 程序启动后弹出该窗口时为窗体设置焦点，以使该窗口一启动便可处 理键盘快捷键来旋转图片   
+        /// 程序启动后弹出该窗口时为窗体设置焦点，以使该窗口一启动便可处理键盘快捷键来旋转图片   
         /// </summary>   
         private void frmPreView_Shown(object sender, EventArgs e)
         {
